@@ -10,12 +10,17 @@ using Xunit;
 
 namespace PrgConfig.Tests
 {
-	public class FileConfigTests
+	public class FileConfigTests : IDisposable
 	{
 		// In the file's order: Database IP, Key IP, Database Name, DB User Id, DB Password, Runing Type, Customer Seq, Network Type, Serial Key, Expire Date.
 		static readonly string[] Values = { "192.168.5.10", "10.0.0.7", "SivaDb", "sa", "Pa]word", "0", "1234", "1", "ABCD-EFGH-IJKL", "2027/12/31" };
 
 		readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+		public void Dispose()
+		{
+			Directory.Delete(folder, true);
+		}
 
 		[Fact]
 		public void StartShowsTheWindowWithItsIcon()
