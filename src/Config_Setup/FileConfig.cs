@@ -839,7 +839,7 @@ namespace PrgConfig
 		}
 
 		private System.Windows.Forms.TextBox _TBDongle_Days;
-		private void BOpen_Click(object sender, EventArgs eX)
+		private void BOpen_Click(object sender, EventArgs e)
 		{
 			var dialogResult = OpenFile.ShowDialog();
 			if (dialogResult == DialogResult.OK && Operators.CompareString(OpenFile.FileName, "", false) != 0)
@@ -899,7 +899,7 @@ namespace PrgConfig
 			return output;
 		}
 
-		private void BSave_Click(object sender, EventArgs eX)
+		private void BSave_Click(object sender, EventArgs e)
 		{
 			try
 			{
