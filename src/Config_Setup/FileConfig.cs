@@ -888,8 +888,7 @@ namespace PrgConfig
 		private string decrypt(string cryptField, string passString)
 		{
 			cryptField = Strings.Replace(cryptField, " ", "+", 1, -1, CompareMethod.Binary);
-			byte[] text1 = Convert.FromBase64String(cryptField);
-			byte[] crip = text1;
+			byte[] crip = Convert.FromBase64String(cryptField);
 			byte[] key = Encoding.ASCII.GetBytes(passString);
 			int lCount;
 			int loopTo = crip.Length - 1;
@@ -925,8 +924,7 @@ namespace PrgConfig
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var ex1 = ex;
-				MessageBox.Show(ex1.Message);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 		}
