@@ -880,7 +880,7 @@ namespace PrgConfig
 			int lCount;
 			int loopTo = text1.Length - 1;
 			for (lCount = 0; lCount <= loopTo; lCount++)
-				text1[lCount] = (byte)(text1[lCount] ^ (int)key[lCount % key.Length]);
+				text1[lCount] = (byte)(text1[lCount] ^ key[lCount % key.Length]);
 			string output = Convert.ToBase64String(text1);
 			return output;
 		}
@@ -893,7 +893,7 @@ namespace PrgConfig
 			int lCount;
 			int loopTo = crip.Length - 1;
 			for (lCount = 0; lCount <= loopTo; lCount++)
-				crip[lCount] = (byte)(crip[lCount] ^ (int)key[lCount % key.Length]);
+				crip[lCount] = (byte)(crip[lCount] ^ key[lCount % key.Length]);
 			string output = Encoding.ASCII.GetString(crip);
 			return output;
 		}
