@@ -905,20 +905,20 @@ namespace PrgConfig
 				var dialogResult = SaveFile.ShowDialog();
 				if (dialogResult == DialogResult.OK && Operators.CompareString(SaveFile.FileName, "", false) != 0)
 				{
-					var sr = new StreamWriter(SaveFile.FileName);
-					sr.WriteLine(crypt(TBEncryptionKey.Text, "DEFAULT_FILE_KEY_PLACEHOLDER"));
-					sr.WriteLine(crypt(TBDatabaseIP.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBKeyIP.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBDatabaseName.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBDBUserId.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBDBPassword.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBRunningType.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBCustomerSeq.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBNetworkType.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBSKey.Text, TBEncryptionKey.Text));
-					sr.WriteLine(crypt(TBDongle_Days.Text, TBEncryptionKey.Text));
-					sr.Close();
-					sr.Dispose();
+					var sw = new StreamWriter(SaveFile.FileName);
+					sw.WriteLine(crypt(TBEncryptionKey.Text, "DEFAULT_FILE_KEY_PLACEHOLDER"));
+					sw.WriteLine(crypt(TBDatabaseIP.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBKeyIP.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBDatabaseName.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBDBUserId.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBDBPassword.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBRunningType.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBCustomerSeq.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBNetworkType.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBSKey.Text, TBEncryptionKey.Text));
+					sw.WriteLine(crypt(TBDongle_Days.Text, TBEncryptionKey.Text));
+					sw.Close();
+					sw.Dispose();
 				}
 			}
 			catch (Exception ex)
